@@ -722,5 +722,96 @@ namespace Win8_WinRTXamlToolkit_CascadingTextBlock
                    return xamlMember;
              }
         }
+
+        /// <summary>
+        ///  The IXamlType of a type of the framework itself, which creates it and knows its members.
+        /// </summary>
+        internal class XamlSystemBaseType : global::Windows.UI.Xaml.Markup.IXamlType
+        {
+            string _fullName;
+            global::System.Type _underlyingType;
+
+            public XamlSystemBaseType(string fullName, global::System.Type underlyingType)
+            {
+                _fullName = fullName;
+                _underlyingType = underlyingType;
+            }
+
+            public string FullName { get { return _fullName; } }
+
+            public global::System.Type UnderlyingType { get { return _underlyingType; } }
+
+            virtual public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return null; } }
+
+            virtual public object ActivateInstance() { throw new global::System.NotImplementedException(); }
+
+            virtual public global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name) { return null; }
+        }
+
+        /// <summary>
+        ///  The IXamlType of a type of the app or a library: it creates its instances and names its members.
+        /// </summary>
+        internal class XamlUserType : XamlSystemBaseType
+        {
+            XamlTypeInfoProvider _provider;
+            global::Windows.UI.Xaml.Markup.IXamlType _baseType;
+            global::System.Collections.Generic.HashSet<string> _memberNames = new global::System.Collections.Generic.HashSet<string>();
+
+            public XamlUserType(XamlTypeInfoProvider provider, string fullName, global::System.Type fullType, global::Windows.UI.Xaml.Markup.IXamlType baseType)
+                : base(fullName, fullType)
+            {
+                _provider = provider;
+                _baseType = baseType;
+            }
+
+            override public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return _baseType; } }
+
+            public global::System.Func<object> Activator { get; set; }
+
+            override public object ActivateInstance() { return Activator(); }
+
+            public void AddMemberName(string shortName) { _memberNames.Add(shortName); }
+
+            override public global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name)
+            {
+                if (!_memberNames.Contains(name))
+                    return null;
+                return _provider.GetMemberByLongName(FullName + "." + name);
+            }
+        }
+
+        /// <summary>
+        ///  A member of a XamlUserType, read and written through its Getter and Setter.
+        /// </summary>
+        internal class XamlMember : global::Windows.UI.Xaml.Markup.IXamlMember
+        {
+            XamlTypeInfoProvider _provider;
+            string _name;
+            string _typeName;
+            bool _isDependencyProperty;
+
+            public XamlMember(XamlTypeInfoProvider provider, string name, string typeName)
+            {
+                _provider = provider;
+                _name = name;
+                _typeName = typeName;
+            }
+
+            public string Name { get { return _name; } }
+
+            public global::Windows.UI.Xaml.Markup.IXamlType Type { get { return _provider.GetXamlTypeByName(_typeName); } }
+
+            public void SetIsDependencyProperty() { _isDependencyProperty = true; }
+
+            public bool IsDependencyProperty { get { return _isDependencyProperty; } }
+
+            public global::System.Func<object, object> Getter { get; set; }
+
+            public global::System.Action<object, object> Setter { get; set; }
+
+            public object GetValue(object instance) { return Getter(instance); }
+
+            public void SetValue(object instance, object value) { Setter(instance, value); }
+        }
     }
 }
